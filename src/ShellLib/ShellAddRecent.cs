@@ -1,0 +1,24 @@
+using System;
+
+namespace ShellLib
+{
+	public class ShellAddRecent
+	{
+		public enum ShellAddRecentDocs : int {
+			SHARD_PIDL = 0x00000001,
+			SHARD_PATHA = 0x00000002,
+			SHARD_PATHW = 0x00000003
+		}
+
+		public static void AddToList(string path)
+		{
+			ShellApi.SHAddToRecentDocs((uint)ShellAddRecentDocs.SHARD_PATHW, path);
+		}
+
+		public static void ClearList()
+		{
+			// A null item with SHARD_PIDL makes the shell clear the whole recent documents list.
+			ShellApi.SHAddToRecentDocs((uint)ShellAddRecentDocs.SHARD_PIDL, IntPtr.Zero);
+		}
+	}
+}
