@@ -16,6 +16,11 @@ namespace SystemBar
             InitializeComponent();
         }
 
+        public string Password
+        {
+            get { return password_textbox.Text; }
+        }
+
         private void EnterPasswordForm_Load(object sender, EventArgs e)
         {
             // The designer gives ok_button no DialogResult, so without this line pressing OK or
